@@ -31,6 +31,7 @@ namespace DalveRo
             excel切分ToolStripMenuItem = new ToolStripMenuItem();
             字符工具ToolStripMenuItem = new ToolStripMenuItem();
             大小写转换ToolStripMenuItem = new ToolStripMenuItem();
+            jSON格式化ToolStripMenuItem = new ToolStripMenuItem();
             图片工具ToolStripMenuItem = new ToolStripMenuItem();
             图片内文字识别ToolStripMenuItem = new ToolStripMenuItem();
             电脑工具ToolStripMenuItem = new ToolStripMenuItem();
@@ -38,6 +39,7 @@ namespace DalveRo
             帮助ToolStripMenuItem = new ToolStripMenuItem();
             关于此软件ToolStripMenuItem = new ToolStripMenuItem();
             检查更新ToolStripMenuItem = new ToolStripMenuItem();
+            功能列表ToolStripMenuItem = new ToolStripMenuItem();
             时间工具ToolStripMenuItem = new ToolStripMenuItem();
             时间差计算ToolStripMenuItem = new ToolStripMenuItem();
             statusStrip1.SuspendLayout();
@@ -137,7 +139,7 @@ namespace DalveRo
             // 
             // 字符工具ToolStripMenuItem
             // 
-            字符工具ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 大小写转换ToolStripMenuItem });
+            字符工具ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 大小写转换ToolStripMenuItem, jSON格式化ToolStripMenuItem });
             字符工具ToolStripMenuItem.Name = "字符工具ToolStripMenuItem";
             字符工具ToolStripMenuItem.Size = new Size(83, 24);
             字符工具ToolStripMenuItem.Text = "字符工具";
@@ -148,6 +150,13 @@ namespace DalveRo
             大小写转换ToolStripMenuItem.Size = new Size(167, 26);
             大小写转换ToolStripMenuItem.Text = "大小写转换";
             大小写转换ToolStripMenuItem.Click += 大小写转换ToolStripMenuItem_Click;
+            // 
+            // jSON格式化ToolStripMenuItem
+            // 
+            jSON格式化ToolStripMenuItem.Name = "jSON格式化ToolStripMenuItem";
+            jSON格式化ToolStripMenuItem.Size = new Size(167, 26);
+            jSON格式化ToolStripMenuItem.Text = "JSON格式化";
+            jSON格式化ToolStripMenuItem.Click += jSON格式化ToolStripMenuItem_Click;
             // 
             // 图片工具ToolStripMenuItem
             // 
@@ -179,7 +188,7 @@ namespace DalveRo
             // 
             // 帮助ToolStripMenuItem
             // 
-            帮助ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 关于此软件ToolStripMenuItem, 检查更新ToolStripMenuItem });
+            帮助ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 关于此软件ToolStripMenuItem, 检查更新ToolStripMenuItem, 功能列表ToolStripMenuItem });
             帮助ToolStripMenuItem.Name = "帮助ToolStripMenuItem";
             帮助ToolStripMenuItem.Size = new Size(53, 24);
             帮助ToolStripMenuItem.Text = "帮助";
@@ -197,6 +206,13 @@ namespace DalveRo
             检查更新ToolStripMenuItem.Size = new Size(167, 26);
             检查更新ToolStripMenuItem.Text = "检查更新";
             检查更新ToolStripMenuItem.Click += 检查更新ToolStripMenuItem_Click;
+            // 
+            // 功能列表ToolStripMenuItem
+            // 
+            功能列表ToolStripMenuItem.Name = "功能列表ToolStripMenuItem";
+            功能列表ToolStripMenuItem.Size = new Size(167, 26);
+            功能列表ToolStripMenuItem.Text = "功能列表";
+            功能列表ToolStripMenuItem.Click += 功能列表ToolStripMenuItem_Click;
             // 
             // 时间工具ToolStripMenuItem
             // 
@@ -253,6 +269,7 @@ namespace DalveRo
         private ToolStripMenuItem excel切分ToolStripMenuItem;
         private ToolStripMenuItem 字符工具ToolStripMenuItem;
         private ToolStripMenuItem 大小写转换ToolStripMenuItem;
+        private ToolStripMenuItem jSON格式化ToolStripMenuItem;
         private ToolStripMenuItem 图片工具ToolStripMenuItem;
         private ToolStripMenuItem 图片内文字识别ToolStripMenuItem;
         private ToolStripMenuItem 电脑工具ToolStripMenuItem;
@@ -260,6 +277,7 @@ namespace DalveRo
         private ToolStripMenuItem 帮助ToolStripMenuItem;
         private ToolStripMenuItem 关于此软件ToolStripMenuItem;
         private ToolStripMenuItem 检查更新ToolStripMenuItem;
+        private ToolStripMenuItem 功能列表ToolStripMenuItem;
         private ToolStripMenuItem 时间工具ToolStripMenuItem;
         private ToolStripMenuItem 时间差计算ToolStripMenuItem;
     }

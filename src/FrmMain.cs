@@ -70,6 +70,16 @@ namespace DalveRo
             ShowFrm(new About());
         }
 
+        private void jSON格式化ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowFrm(new Frm_JSONHao());
+        }
+
+        private void 功能列表ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowFrm(new FunctionMenu());
+        }
+
         private void 文件资源管理器ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try

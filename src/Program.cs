@@ -16,7 +16,7 @@ namespace DalveRo
 
             // Velopack must run first so install and update hooks can act and exit before any UI
             // starts.
-            VelopackApp.Build().WithAfterInstallFastCallback((onInitialInstall) => { }).Run();
+            VelopackApp.Build().OnAfterInstallFastCallback((onInitialInstall) => { }).Run();
             // Any year after 2024 shows the expiry dialog and exits with code 0 before the main
             // window is created.
             if (DateTime.Now.Year > 2024)

@@ -47,7 +47,7 @@ namespace DalveRo.FrmForm
 
         private void button1_Click(object sender, EventArgs e)
         {
-            LoadJsonFile("D:\\Desktop\\2.json");
+            BindTreeView(treeView1, richTextBox1_input.Text);
         }
         #region  json数据绑定到treeview
         /// <summary>

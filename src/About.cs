@@ -1,0 +1,11 @@
+namespace DalveRo
+{
+    public partial class About : Form
+    {
+        public About()
+        {
+            InitializeComponent();
+            label_version.Text = "V" + Application.ProductVersion;
+        }
+    }
+}
