@@ -206,8 +206,8 @@ namespace DalveRo
                         position = s.IndexOf(".EXE", StringComparison.Ordinal);
                     }
                     // The executable path is assumed to start with a quote, so index 1 skips it
-                    // and position + 3 keeps ".exe"; no ".exe" in the value makes position -1 and
-                    // Substring throws into the empty catch.
+                    // and position + 3 keeps ".exe"; no ".exe" in the value makes position -1, and
+                    // the two characters kept fail to start, which throws to the caller.
                     string path = s.Substring(1, position + 3);
                     //打开默认浏览器并浏览到url
                     var prc = System.Diagnostics.Process.Start(path, url);
@@ -233,6 +233,8 @@ namespace DalveRo
             }
             catch
             {
+                // The caller shows what went wrong.
+                throw;
             }
         }
         private void FrmMain_Paint(object sender, PaintEventArgs e)

@@ -37,14 +37,14 @@ namespace DalveRo
         /// <returns></returns>
         public static string GetCPUID()
         {
-            ManagementClass mc = new ManagementClass("Win32_Processor");
-            ManagementObjectCollection moc = mc.GetInstances();
+            using ManagementClass mc = new ManagementClass("Win32_Processor");
+            using ManagementObjectCollection moc = mc.GetInstances();
             String strCpuID = null;
             foreach (ManagementObject mo in moc)
             {
-                // Only the first processor is read; no processors leaves the result null, and a
-                // null ProcessorId value throws.
-                strCpuID = mo.Properties["ProcessorId"].Value.ToString();
+                // Only the first processor is read; no processors, or no ProcessorId value, leaves
+                // the result null.
+                strCpuID = mo.Properties["ProcessorId"].Value?.ToString();
                 break;
             }
             return strCpuID;

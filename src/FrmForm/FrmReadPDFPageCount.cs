@@ -12,7 +12,7 @@ namespace DalveRo.FrmForm
 
         private void btn_selectPdf_Click(object sender, EventArgs e)
         {
-            OpenFileDialog filedialog = new OpenFileDialog();
+            using OpenFileDialog filedialog = new OpenFileDialog();
             filedialog.Multiselect = true;
             filedialog.Filter = "PDF文件|*.pdf";
             if (filedialog.ShowDialog() == DialogResult.OK)

@@ -16,9 +16,12 @@ namespace DalveRo.FrmForm
         private void chatButtonRight1_Click(object sender, EventArgs e)
         {
             string inputExcelPath = txt_inputExcelPath.Text.Trim();
-            int newFileSplitLine = int.Parse(txt_newFileLine.Text.Trim());
+            // As in the TXT split, a file never chosen, or text that is no whole number above 0,
+            // leaves the split undone.
+            if (!int.TryParse(txt_newFileLine.Text.Trim(), out int newFileSplitLine) || newFileSplitLine < 1)
+                return;
             string newFilePrefix = txt_newFilePrefix.Text.Trim();
-            if (inputExcelPath == "")
+            if (!File.Exists(inputExcelPath))
                 return;
 
             var rows = MiniExcel.Query(inputExcelPath, useHeaderRow: true).Cast<IDictionary<string, object>>().ToList();
@@ -33,7 +36,7 @@ namespace DalveRo.FrmForm
 
         private void parrotButton1_Click(object sender, EventArgs e)
         {
-            OpenFileDialog filedialog = new OpenFileDialog();
+            using OpenFileDialog filedialog = new OpenFileDialog();
             filedialog.Filter = "Excel文件|*.xlsx";
             if (filedialog.ShowDialog() == DialogResult.OK)
             {

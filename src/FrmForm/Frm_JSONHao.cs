@@ -104,9 +104,15 @@ namespace DalveRo.FrmForm
                 foreach (var item in arry)
                 {
 
-                    // Every element of a top-level array must be an object. A number or string
-                    // element makes this cast throw.
-                    JObject obj = (JObject)item;
+                    // An element that is no object gets a node of its own: a number or string
+                    // reads as its value, and an array's elements become its children.
+                    if (!(item is JObject obj))
+                    {
+                        TreeNode valueNode = new TreeNode(item is JArray ? "" : item.ToString());
+                        AddTreeChildNode(ref valueNode, item is JArray ? item.ToString() : null);
+                        treeView.Nodes.Add(valueNode);
+                        continue;
+                    }
 
                     // Each array element gets a node with empty text, and that element's
                     // properties become its children.
@@ -192,12 +198,18 @@ namespace DalveRo.FrmForm
             {
                 JArray arry = (JArray)JsonConvert.DeserializeObject(value);
 
-                // This follows the same rule as the top level: each element must be an object. An
-                // empty array leaves the key node with no children.
+                // This follows the same rule as the top level. An empty array leaves the key node
+                // with no children.
                 foreach (var item in arry)
                 {
 
-                    JObject obj = (JObject)item;
+                    if (!(item is JObject obj))
+                    {
+                        TreeNode valueNode = new TreeNode(item is JArray ? "" : item.ToString());
+                        AddTreeChildNode(ref valueNode, item is JArray ? item.ToString() : null);
+                        parantNode.Nodes.Add(valueNode);
+                        continue;
+                    }
 
                     TreeNode childeTreeNode = new TreeNode();
 

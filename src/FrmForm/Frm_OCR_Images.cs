@@ -21,7 +21,7 @@ namespace DalveRo.FrmForm
         private ProgressBar progressBar1;
         private FoxLinkLabel foxLinkLabel1;
         /// <summary>
-        /// Each selection adds to this list and nothing clears it, so picking twice queues both
+        /// Each selection adds to this list until a run takes it, so picking twice queues both
         /// sets.
         /// </summary>
         List<String> imageList = new List<String>();
@@ -35,7 +35,7 @@ namespace DalveRo.FrmForm
 
         private void btn_select_images_Click(object sender, EventArgs e)
         {
-            var dialog = new OpenFileDialog();
+            using var dialog = new OpenFileDialog();
             dialog.Multiselect = true;
             var dr = dialog.ShowDialog(this);
             if (DialogResult.OK == dr)
@@ -57,42 +57,52 @@ namespace DalveRo.FrmForm
             // one file.
             string fileName = desktopPath + "/" + DateTime.Now.ToString("yyyy-MM-dd_HH_mm_ss") + ".txt";
             progressBar1.Maximum = imageList.Count;
+            // The run takes the queued images, so images picked while it runs wait for the next.
+            List<String> images = new List<String>(imageList);
+            imageList.Clear();
             task = Task.Run(() =>
             {
-                for (int i = 0; i < imageList.Count; i++)
+                for (int i = 0; i < images.Count; i++)
                 {
-                    var item = imageList[i];
-                    // 设置 Tessdata 数据目录和语言环境
-                    using (var engine = new TesseractEngine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tessdata"), "chi_sim", EngineMode.Default))
+                    var item = images[i];
+                    try
                     {
-                        // 加载图片
-                        var img = Pix.LoadFromFile(item);
-
-                        // 使用 Tesseract 引擎处理图片
-                        using (var page = engine.Process(img))
+                        // 设置 Tessdata 数据目录和语言环境
+                        using (var engine = new TesseractEngine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tessdata"), "chi_sim", EngineMode.Default))
                         {
-                            // 获取图片中的文字
-                            string text = page.GetText();
+                            // 加载图片
+                            using var img = Pix.LoadFromFile(item);
 
-                            // Images that yield no text are skipped, so the bar and counter do not
-                            // move for them.
-                            if (!string.IsNullOrEmpty(text))
+                            // 使用 Tesseract 引擎处理图片
+                            using (var page = engine.Process(img))
                             {
-                                File.AppendAllText(fileName, text);
+                                // 获取图片中的文字
+                                string text = page.GetText();
+
+                                // Images that yield no text add nothing to the file, but the bar and
+                                // counter move for them too.
+                                if (!string.IsNullOrEmpty(text))
+                                {
+                                    File.AppendAllText(fileName, text);
+                                }
                                 // Invoke waits until the UI thread has run this, so i still holds
                                 // the current image's index.
                                 base.Invoke(() =>
                                 {
                                     richTextBoxEdit1.Text += text;
                                     progressBar1.Value = i + 1;
-                                    label1.Text = progressBar1.Value.ToString() + "/" + imageList.Count.ToString();
+                                    label1.Text = progressBar1.Value.ToString() + "/" + images.Count.ToString();
                                     foxLinkLabel1.Refresh();
 
                                 });
 
                             }
-
                         }
+                    }
+                    catch (Exception ex)
+                    {
+                        // An image that can't be read is named to the user, and the run goes on.
+                        base.Invoke(() => MessageBox.Show("识别失败：" + item + "\r\n" + ex.Message));
                     }
                 }
             });

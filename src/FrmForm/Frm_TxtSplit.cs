@@ -10,26 +10,30 @@ namespace DalveRo.FrmForm
         private void chatButtonRight1_Click(object sender, EventArgs e)
         {
             string inputTxtPath = txt_inputTxtPath.Text.Trim();
-            // Non-numeric text throws FormatException before the path is checked.
-            int newFileSplitLine = int.Parse(txt_newFileLine.Text.Trim());
+            // Text that is no number, like a file that was never chosen (the label still reads
+            // ".txt"), leaves the split undone.
+            if (!int.TryParse(txt_newFileLine.Text.Trim(), out int newFileSplitLine))
+                return;
             string newFilePrefix = txt_newFilePrefix.Text.Trim();
-            if (inputTxtPath == "")
+            if (!File.Exists(inputTxtPath))
                 return;
 
             string[] lines = File.ReadAllLines(inputTxtPath);
             var lineNumber = 0;//行数
             var SplitNumber = 1;//次数
             var listLine = new List<string>();
-            // Line one is always the header repeated in every part; an empty file throws here.
-            string firstLineStr = lines[0].ToString();
-            for (int i = 1; i < lines.Length; i++)
+            // With the option checked, line one is the header repeated in every part; unchecked,
+            // it is data like the rest. An empty file writes no part.
+            string firstLineStr = lines.FirstOrDefault();
+            for (int i = checkBox_firstLine.Checked ? 1 : 0; i < lines.Length; i++)
             {
                 listLine.Add(lines[i]);
                 lineNumber++;
 
                 if (listLine.Count >= newFileSplitLine)
                 {
-                    listLine.Insert(0, firstLineStr);
+                    if (checkBox_firstLine.Checked)
+                        listLine.Insert(0, firstLineStr);
                     // Names are relative to the working directory; prefix "split_" gives
                     // split__1.txt.
                     File.WriteAllLines(newFilePrefix + "_" + SplitNumber + ".txt", listLine);
@@ -37,11 +41,12 @@ namespace DalveRo.FrmForm
                     SplitNumber++;
                 }
                 // Flushes the final partial part: 25 data lines at 10 per file give parts of 10,
-                // 10 and 5, each with the header.
-                if (lineNumber == lines.Length - 1 && listLine.Count > 0)
+                // 10 and 5, each with the header when the option is checked.
+                if (i == lines.Length - 1 && listLine.Count > 0)
                 {
 
-                    listLine.Insert(0, firstLineStr);
+                    if (checkBox_firstLine.Checked)
+                        listLine.Insert(0, firstLineStr);
                     File.WriteAllLines(newFilePrefix + "_" + SplitNumber + ".txt", listLine);
                     listLine.Clear();
 
@@ -52,7 +57,7 @@ namespace DalveRo.FrmForm
 
         private void parrotButton1_Click(object sender, EventArgs e)
         {
-            OpenFileDialog filedialog = new OpenFileDialog();
+            using OpenFileDialog filedialog = new OpenFileDialog();
             if (filedialog.ShowDialog() == DialogResult.OK)
             {
                 txt_inputTxtPath.Text = filedialog.FileName;

@@ -8,11 +8,14 @@ using DalveRo;
 public class OutsideProgramTests
 {
     [Fact]
-    public void OcrReadsEveryQueuedImageIntoTheBoxAndADesktopFile()
+    public void OcrReadsEveryQueuedImageIntoTheBoxAndADesktopFileAndNamesOneItCannotRead()
     {
         string folder = Ui.EnterTempFolder();
         string[] texts = { "你好世界", "春天来了" };
         var images = texts.Select((text, i) => DrawText(Path.Combine(folder, i + ".png"), text)).ToList();
+        string unreadable = Path.Combine(folder, "text.png");
+        File.WriteAllText(unreadable, "not an image");
+        images.Insert(1, unreadable);
         Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
         using var main = Ui.ShowMain();
         var form = Ui.OpenFromMenu(main, "图片内文字识别");
@@ -21,7 +24,8 @@ public class OutsideProgramTests
         Ui.Click(form, "btn_startOCR");
 
         var counter = Ui.Field<Label>(form, "label1");
-        Assert.True(Ui.WaitFor(() => counter.Text == "2/2", 60));
+        var messages = Ui.AnsweringMessageBoxes(() => Assert.True(Ui.WaitFor(() => counter.Text == "3/3", 60)));
+        Assert.StartsWith("识别失败：" + unreadable, Assert.Single(messages));
         string resultFile = Ui.Field<Control>(form, "foxLinkLabel1").Text;
         Assert.True(Ui.WaitFor(() => Ui.Field<Task>(form, "task").IsCompleted));
         string shown = Ui.Field<Control>(form, "richTextBoxEdit1").Text.Replace(" ", "");

@@ -24,19 +24,47 @@ public class ToolTests
     }
 
     [Fact]
-    public void TxtSplitWithALineCountThatIsNoNumberFailsAndWritesNothing()
+    public void TxtSplitWithoutTheHeaderOptionCutsEveryLineAsData()
     {
         string folder = Ui.EnterTempFolder();
-        File.WriteAllLines("input.txt", new[] { "header", "line1" });
+        File.WriteAllText("empty.txt", "");
+        File.WriteAllLines("input.txt", new[] { "header" }.Concat(Enumerable.Range(1, 14).Select(i => "line" + i)));
         using var main = Ui.ShowMain();
         var form = Ui.OpenFromMenu(main, "TXT拆分");
-        Ui.Field<Control>(form, "txt_inputTxtPath").Text = Path.Combine(folder, "input.txt");
+        Ui.Field<CheckBox>(form, "checkBox_firstLine").Checked = false;
+        var path = Ui.Field<Control>(form, "txt_inputTxtPath");
+
+        path.Text = Path.Combine(folder, "empty.txt");
+        Assert.Equal(new[] { "完成！！" }, Ui.AnsweringMessageBoxes(() => Ui.Click(form, "chatButtonRight1")));
+        Assert.False(File.Exists("split__1.txt"));
+
+        path.Text = Path.Combine(folder, "input.txt");
+        Ui.AnsweringMessageBoxes(() => Ui.Click(form, "chatButtonRight1"));
+        Assert.Equal(new[] { "header" }.Concat(Enumerable.Range(1, 9).Select(i => "line" + i)), File.ReadAllLines("split__1.txt"));
+        Assert.Equal(Enumerable.Range(10, 5).Select(i => "line" + i), File.ReadAllLines("split__2.txt"));
+        Assert.False(File.Exists("split__3.txt"));
+    }
+
+    [Theory]
+    [InlineData("TXT拆分", "txt_inputTxtPath", "input.txt")]
+    [InlineData("Excel切分", "txt_inputExcelPath", "input.xlsx")]
+    public void SplitWithNoFileChosenOrALineCountThatIsNoNumberWritesNothing(string menu, string pathField, string input)
+    {
+        string folder = Ui.EnterTempFolder();
+        if (input.EndsWith(".xlsx"))
+            MiniExcel.SaveAs(input, new[] { new Dictionary<string, object> { ["编号"] = 1 } });
+        else
+            File.WriteAllLines(input, new[] { "header", "line1" });
+        using var main = Ui.ShowMain();
+        var form = Ui.OpenFromMenu(main, menu);
+
+        var messages = Ui.AnsweringMessageBoxes(() => Ui.Click(form, "chatButtonRight1"));
+        Ui.Field<Control>(form, pathField).Text = Path.Combine(folder, input);
         Ui.Field<TextBox>(form, "txt_newFileLine").Text = "十";
+        messages.AddRange(Ui.AnsweringMessageBoxes(() => Ui.Click(form, "chatButtonRight1")));
 
-        var error = Assert.Throws<TargetInvocationException>(() => Ui.Click(form, "chatButtonRight1"));
-
-        Assert.IsType<FormatException>(error.InnerException);
-        Assert.Equal(new[] { "input.txt" }, Directory.GetFiles(folder).Select(Path.GetFileName));
+        Assert.Empty(messages);
+        Assert.Equal(new[] { input }, Directory.GetFiles(folder).Select(Path.GetFileName));
     }
 
     [Fact]
@@ -113,6 +141,14 @@ public class ToolTests
         input.Text = "{\"a\":1,\"b\":{\"c\":\"x\"},\"d\":[{\"e\":2}]}";
         Ui.Click(form, "button1");
         Assert.Equal("a:1|b(c:x)|d((e:2))", Describe(tree.Nodes));
+
+        input.Text = "{\"a\":[1,\"x\",[2]]}";
+        Ui.Click(form, "button1");
+        Assert.Equal("a(1|x|(2))", Describe(tree.Nodes));
+
+        input.Text = "[1,\"x\"]";
+        Ui.Click(form, "button1");
+        Assert.Equal("1|x", Describe(tree.Nodes));
 
         input.Text = "not json";
         Ui.Click(form, "button1");
