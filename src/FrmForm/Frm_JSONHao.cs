@@ -109,7 +109,8 @@ namespace DalveRo.FrmForm
                     if (!(item is JObject obj))
                     {
                         TreeNode valueNode = new TreeNode(item is JArray ? "" : item.ToString());
-                        AddTreeChildNode(ref valueNode, item is JArray ? item.ToString() : null);
+                        if (item is JArray)
+                            AddTreeChildNode(ref valueNode, item.ToString());
                         treeView.Nodes.Add(valueNode);
                         continue;
                     }
@@ -206,7 +207,8 @@ namespace DalveRo.FrmForm
                     if (!(item is JObject obj))
                     {
                         TreeNode valueNode = new TreeNode(item is JArray ? "" : item.ToString());
-                        AddTreeChildNode(ref valueNode, item is JArray ? item.ToString() : null);
+                        if (item is JArray)
+                            AddTreeChildNode(ref valueNode, item.ToString());
                         parantNode.Nodes.Add(valueNode);
                         continue;
                     }

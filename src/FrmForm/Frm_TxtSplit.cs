@@ -19,7 +19,6 @@ namespace DalveRo.FrmForm
                 return;
 
             string[] lines = File.ReadAllLines(inputTxtPath);
-            var lineNumber = 0;//行数
             var SplitNumber = 1;//次数
             var listLine = new List<string>();
             // With the option checked, line one is the header repeated in every part; unchecked,
@@ -28,7 +27,6 @@ namespace DalveRo.FrmForm
             for (int i = checkBox_firstLine.Checked ? 1 : 0; i < lines.Length; i++)
             {
                 listLine.Add(lines[i]);
-                lineNumber++;
 
                 if (listLine.Count >= newFileSplitLine)
                 {
