@@ -104,14 +104,10 @@ namespace DalveRo.FrmForm
                 foreach (var item in arry)
                 {
 
-                    // An element that is no object gets a node of its own: a number or string
-                    // reads as its value, and an array's elements become its children.
+                    // An element that is no object gets a node of its own.
                     if (!(item is JObject obj))
                     {
-                        TreeNode valueNode = new TreeNode(item is JArray ? "" : item.ToString());
-                        if (item is JArray)
-                            AddTreeChildNode(ref valueNode, item.ToString());
-                        treeView.Nodes.Add(valueNode);
+                        treeView.Nodes.Add(ArrayValueNode(item));
                         continue;
                     }
 
@@ -206,10 +202,7 @@ namespace DalveRo.FrmForm
 
                     if (!(item is JObject obj))
                     {
-                        TreeNode valueNode = new TreeNode(item is JArray ? "" : item.ToString());
-                        if (item is JArray)
-                            AddTreeChildNode(ref valueNode, item.ToString());
-                        parantNode.Nodes.Add(valueNode);
+                        parantNode.Nodes.Add(ArrayValueNode(item));
                         continue;
                     }
 
@@ -249,6 +242,18 @@ namespace DalveRo.FrmForm
             }
 
 
+        }
+
+        /// <summary>
+        /// A node for an array element that is no object: a number or string reads as its value,
+        /// and a nested array's elements become its children.
+        /// </summary>
+        private TreeNode ArrayValueNode(JToken item)
+        {
+            TreeNode valueNode = new TreeNode(item is JArray ? "" : item.ToString());
+            if (item is JArray)
+                AddTreeChildNode(ref valueNode, item.ToString());
+            return valueNode;
         }
 
         /// <summary>
