@@ -60,7 +60,7 @@ namespace DalveRo.FrmForm
             //先清空treeview将绑定的数据
             treeView.Nodes.Clear();
             //判断是否是Json对象类型
-            if (IsJOjbect(strJson))
+            if (IsJObject(strJson))
             {
                 //将字符串转换为JSON对象
                 JObject obj = (JObject)JsonConvert.DeserializeObject(strJson);
@@ -113,7 +113,7 @@ namespace DalveRo.FrmForm
 
                     // Each array element gets a node with empty text, and that element's
                     // properties become its children.
-                    TreeNode childeTreeNode = new TreeNode();
+                    TreeNode childTreeNode = new TreeNode();
                     foreach (var child in obj)
                     {
                         TreeNode node;
@@ -122,23 +122,23 @@ namespace DalveRo.FrmForm
                         {
                             node = new TreeNode(child.Key);
                             AddTreeChildNode(ref node, child.Value.ToString());
-                            childeTreeNode.Nodes.Add(node);
+                            childTreeNode.Nodes.Add(node);
 
                         }
                         else if (child.Value.GetType() == typeof(JArray))
                         {
                             node = new TreeNode(child.Key);
                             AddTreeChildNode(ref node, child.Value.ToString());
-                            childeTreeNode.Nodes.Add(node);
+                            childTreeNode.Nodes.Add(node);
                         }
                         else
                         {
                             node = new TreeNode(child.Key + ":" + child.Value.ToString());
-                            childeTreeNode.Nodes.Add(node);
+                            childTreeNode.Nodes.Add(node);
                         }
                     }
 
-                    treeView.Nodes.Add(childeTreeNode);
+                    treeView.Nodes.Add(childTreeNode);
                 }
             }
 
@@ -150,19 +150,19 @@ namespace DalveRo.FrmForm
         /// <summary>
         /// 添加子节点
         /// </summary>
-        /// <param name="parantNode"></param>
+        /// <param name="parentNode"></param>
         /// <param name="value"></param>
-        public void AddTreeChildNode(ref TreeNode parantNode, string value)
+        public void AddTreeChildNode(ref TreeNode parentNode, string value)
         {
 
             //判断是否为json对象
-            if (IsJOjbect(value))
+            if (IsJObject(value))
             {
 
                 //创建一个json对象
-                JObject chirldObj = (JObject)JsonConvert.DeserializeObject(value);
+                JObject childObj = (JObject)JsonConvert.DeserializeObject(value);
                 //遍历当前json对象
-                foreach (var item in chirldObj)
+                foreach (var item in childObj)
                 {
 
                     TreeNode node;
@@ -171,19 +171,19 @@ namespace DalveRo.FrmForm
                     {
                         node = new TreeNode(item.Key);
                         AddTreeChildNode(ref node, item.Value.ToString());
-                        parantNode.Nodes.Add(node);
+                        parentNode.Nodes.Add(node);
 
                     }
                     else if (item.Value.GetType() == typeof(JArray))
                     {
                         node = new TreeNode(item.Key);
                         AddTreeChildNode(ref node, item.Value.ToString());
-                        parantNode.Nodes.Add(node);
+                        parentNode.Nodes.Add(node);
                     }
                     else
                     {
                         node = new TreeNode(item.Key + ":" + item.Value.ToString());
-                        parantNode.Nodes.Add(node);
+                        parentNode.Nodes.Add(node);
                     }
 
                 }
@@ -202,14 +202,14 @@ namespace DalveRo.FrmForm
 
                     if (!(item is JObject obj))
                     {
-                        parantNode.Nodes.Add(ArrayValueNode(item));
+                        parentNode.Nodes.Add(ArrayValueNode(item));
                         continue;
                     }
 
-                    TreeNode childeTreeNode = new TreeNode();
+                    TreeNode childTreeNode = new TreeNode();
 
 
-                    parantNode.Nodes.Add(childeTreeNode);
+                    parentNode.Nodes.Add(childTreeNode);
 
 
 
@@ -221,19 +221,19 @@ namespace DalveRo.FrmForm
                         {
                             node = new TreeNode(child.Key);
                             AddTreeChildNode(ref node, child.Value.ToString());
-                            childeTreeNode.Nodes.Add(node);
+                            childTreeNode.Nodes.Add(node);
 
                         }
                         else if (child.Value.GetType() == typeof(JArray))
                         {
                             node = new TreeNode(child.Key);
                             AddTreeChildNode(ref node, child.Value.ToString());
-                            childeTreeNode.Nodes.Add(node);
+                            childTreeNode.Nodes.Add(node);
                         }
                         else
                         {
                             node = new TreeNode(child.Key + ":" + child.Value.ToString());
-                            childeTreeNode.Nodes.Add(node);
+                            childTreeNode.Nodes.Add(node);
                         }
                     }
 
@@ -261,16 +261,16 @@ namespace DalveRo.FrmForm
         /// </summary>
         /// <param name="value"></param>
         /// <returns></returns>
-        public bool IsJOjbect(string value)
+        public bool IsJObject(string value)
         {
             // A null or malformed string makes Parse throw, and the catch turns that into false.
             try
             {
 
-                JObject obj = JObject.Parse(value);
+                JObject.Parse(value);
                 return true;
             }
-            catch (Exception err)
+            catch (Exception)
             {
 
                 return false;
@@ -288,10 +288,10 @@ namespace DalveRo.FrmForm
             try
             {
                 // Only text whose root is an array parses here. An object root lands in the catch.
-                JArray obj = JArray.Parse(value);
+                JArray.Parse(value);
                 return true;
             }
-            catch (Exception err)
+            catch (Exception)
             {
                 return false;
             }
