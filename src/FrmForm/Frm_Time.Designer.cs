@@ -85,7 +85,7 @@ namespace DalveRo.FrmForm
             dateTimePicker2_end.Name = "dateTimePicker2_end";
             dateTimePicker2_end.Size = new System.Drawing.Size(250, 27);
             dateTimePicker2_end.TabIndex = 0;
-            dateTimePicker2_end.ValueChanged += DateChangClick;
+            dateTimePicker2_end.ValueChanged += DateValueChanged;
             // 
             // dateTimePicker1_start
             // 
@@ -95,7 +95,7 @@ namespace DalveRo.FrmForm
             dateTimePicker1_start.Name = "dateTimePicker1_start";
             dateTimePicker1_start.Size = new System.Drawing.Size(250, 27);
             dateTimePicker1_start.TabIndex = 0;
-            dateTimePicker1_start.ValueChanged += DateChangClick;
+            dateTimePicker1_start.ValueChanged += DateValueChanged;
             // 
             // Frm_Time
             // 

@@ -11,7 +11,7 @@ namespace DalveRo.FrmForm
         /// Days counts whole days and the other parts are remainders, so 26h30m15s shows
         /// 1天2小时30分15秒. An earlier end gives negative parts.
         /// </summary>
-        private void DateChangClick(object sender, EventArgs e)
+        private void DateValueChanged(object sender, EventArgs e)
         {
             DateTime startDate = dateTimePicker1_start.Value;
             DateTime endDate = dateTimePicker2_end.Value;
