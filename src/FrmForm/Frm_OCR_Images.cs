@@ -124,8 +124,6 @@ namespace DalveRo.FrmForm
             }
         }
 
-        #region Windows 窗体设计器生成的代码
-
         /// <summary>
         /// 清理所有正在使用的资源。
         /// </summary>
@@ -286,8 +284,6 @@ namespace DalveRo.FrmForm
             parrotGroupBox1.PerformLayout();
             ResumeLayout(false);
         }
-
-        #endregion
 
         #endregion
     }
