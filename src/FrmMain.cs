@@ -23,7 +23,7 @@ namespace DalveRo
                 try
                 {
                     // Only the MdiClient created by IsMdiContainer casts; every other control
-                    // throws and is skipped, so this must run after line 18.
+                    // throws and is skipped, so this must run after IsMdiContainer is set.
                     MdiClient ctlMDI = (MdiClient)ctrl;
                     ctlMDI.BackColor = Color.SteelBlue;
                 }

@@ -33,8 +33,8 @@ namespace DalveRo.FrmForm
         public void LoadJsonFile(string filePath)
         {
             Console.WriteLine(filePath);
-            // Encoding.Default is UTF-8 on .NET 8, so files saved in another code page will not
-            // decode as written.
+            // Encoding.Default is the system code page on Windows and UTF-8 under Mono, so a file
+            // saved in another encoding will not decode as written.
             string jsonString = File.ReadAllText(filePath, Encoding.Default);
             Console.WriteLine(jsonString);
             // Invalid JSON throws here, before the tree is cleared, so the previous tree stays on
